@@ -1,0 +1,9 @@
+namespace Pangu.Native {
+    using UnityEngine;
+
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class Const {
+    }
+}
