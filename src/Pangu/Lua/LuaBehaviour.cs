@@ -472,6 +472,15 @@ namespace Pangu.Lua {
         }
 
         private void Update() {
+            if (reload) {
+                reinitLua();
+                reload = false;
+            }
+            if (triggerTest) {
+                triggerTest = false;
+                if (CBTriggerTest != null)
+                    CBTriggerTest.Call();
+            }
             if (CBUpdate != null) {
                 _updateTime -= Time.deltaTime;
                 if (_updateTime <= 0) {
