@@ -6,6 +6,10 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
+    public delegate float EaseFunction(float time, float duration, float overshootOrAmplitude, float period);
+
+    public delegate void TweenCallback();
+
     public abstract class Tween
     {
         internal bool active = true;

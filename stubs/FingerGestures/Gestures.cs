@@ -4,6 +4,7 @@ namespace VELRALIX
 {
     public class Gesture
     {
+        public delegate void EventHandler(Gesture gesture);
     }
 
     public class PointCloudGesture : Gesture

@@ -32,8 +32,8 @@ namespace LuaInterface
     }
 
     /// <summary>
-    /// Awake creates the main state: the file loader, the libraries, the bindings, then
-    /// OnLoadFinished. Destroying the component closes the state.
+    /// Awake creates the main state: the file loader, the libraries, the bindings and the delegate
+    /// factories, then OnLoadFinished. Destroying the component closes the state.
     /// </summary>
     public class LuaClient : MonoBehaviour
     {
@@ -53,6 +53,7 @@ namespace LuaInterface
         protected virtual void Bind()
         {
             LuaBinder.Bind(luaState);
+            DelegateFactory.Init();
         }
 
         protected virtual void OnLoadFinished()

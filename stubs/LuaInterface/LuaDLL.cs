@@ -45,7 +45,7 @@ namespace LuaInterface
         }
     }
 
-    public static class LuaDLL
+    public static partial class LuaDLL
     {
         public const int LUA_MULTRET = -1;
         public const int LUA_REGISTRYINDEX = -1001000;

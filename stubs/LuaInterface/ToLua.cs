@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace LuaInterface
 {
-    public static class ToLua
+    public static partial class ToLua
     {
         internal static LuaException ArgError(IntPtr L, int idx, string expected)
         {
@@ -400,6 +400,10 @@ namespace LuaInterface
                 return o;
             }
             Type target = Nullable.GetUnderlyingType(type) ?? type;
+            if (target == typeof(char))
+            {
+                return o is string ? ((string)o)[0] : (char)Convert.ToInt32(o);
+            }
             if (o is double)
             {
                 if (target.IsEnum)
@@ -415,7 +419,7 @@ namespace LuaInterface
         }
     }
 
-    public static class TypeChecker
+    public static partial class TypeChecker
     {
         static bool IsNumeric(Type t)
         {

@@ -43,6 +43,8 @@ namespace UnityEngine
     {
         public delegate void LogCallback(string condition, string stackTrace, LogType type);
 
+        public delegate void AdvertisingIdentifierCallback(string advertisingId, bool trackingEnabled, string errorMsg);
+
         /// <summary>
         /// Raised by every Debug.Log* call.
         /// </summary>

@@ -5,6 +5,10 @@ using System;
 namespace UnityEngine
 {
     [AttributeUsage(AttributeTargets.Class)]
+    public abstract class PropertyAttribute : Attribute
+    {
+    }
+
     public sealed class ExecuteInEditMode : Attribute
     {
     }

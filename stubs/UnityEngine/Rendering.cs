@@ -4,6 +4,8 @@ namespace UnityEngine
 {
     public class Camera : Behaviour
     {
+        public delegate void CameraCallback(Camera cam);
+
         /// <summary>
         /// The first enabled Camera on an active GameObject tagged "MainCamera"; null if none.
         /// </summary>

@@ -260,4 +260,9 @@ namespace UnityEngine
             return rotation * direction;
         }
     }
+
+    public sealed class RectTransform : Transform
+    {
+        public delegate void ReapplyDrivenProperties(RectTransform driven);
+    }
 }

@@ -58,6 +58,11 @@ namespace UnityEngine.UI
         public virtual string text { get; set; } = string.Empty;
     }
 
+    public class InputField : UIBehaviour
+    {
+        public delegate char OnValidateInput(string text, int charIndex, char addedChar);
+    }
+
     public class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IDragHandler, IEndDragHandler, IScrollHandler
     {
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)
