@@ -46,6 +46,8 @@ namespace Pangu.Service.Internal
 				callId = newCallId();
 			}
 
+			servicesRespCallbacks[callId] = callback;
+
 			IService service;
 			services.TryGetValue(serviceId, out service);
 
@@ -61,8 +63,6 @@ namespace Pangu.Service.Internal
 			{
 				throw new Exception("service not found [" + serviceId + "]");
 			}
-
-			servicesRespCallbacks[callId] = callback;
 		}
 
 		public override void setNotificationCallback(string type, NotificationCallback callback)
@@ -97,12 +97,12 @@ namespace Pangu.Service.Internal
 
 		public override void postNotification(string type, string data)
 		{
-			goServiceBridge.SendMessage(Message_OnNotification, data);
+			goServiceBridge.SendMessage(Message_OnNotification, JsonMapper.ToJson(new { type = type, data = data }));
 		}
 
 		public override void postServiceResp(string callId, string data)
 		{
-			goServiceBridge.SendMessage(Message_OnResp, data);
+			goServiceBridge.SendMessage(Message_OnResp, JsonMapper.ToJson(new { callId = callId, data = data }));
 		}
 
 		internal void handleOnNotification(string type, string nData)
