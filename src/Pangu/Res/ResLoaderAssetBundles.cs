@@ -671,7 +671,7 @@ namespace Pangu.Res
 
                         var loadSceneOp = new AsyncOpUnity(loadSceneRequest, delegate (AsyncOpUnity _op2)
                         {
-                            return "load scene async fail:" + scenePath;
+                            return null;
                         });
                         opContainer.ops.Add(loadSceneOp);
 
