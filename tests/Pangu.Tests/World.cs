@@ -118,7 +118,7 @@ namespace Pangu.Tests
         /// ResLoaderAssetBundles loads the "packages" manifest once per process, so every test's
         /// bundles share one folder and this one manifest, added once as a search path.
         /// </summary>
-        public const string Manifest = "";
+        public const string Manifest = "ui/main.ab: common.ab,fonts.ab\nui/broken.ab: common.ab,missing.ab\n";
         static string sharedBundles;
 
         public static string SharedBundles()
