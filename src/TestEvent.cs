@@ -5,7 +5,7 @@ using UnityEngine.EventSystems;
 public class TestEvent : MonoBehaviour 
 {
 
-	public EventTrigger.TriggerEvent evt;
+	public EventTrigger.TriggerEvent evt = new EventTrigger.TriggerEvent();
 
 	// Use this for initialization
 	public TestEvent()
