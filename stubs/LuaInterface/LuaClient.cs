@@ -1,9 +1,14 @@
-// Stand-in for ToLua's LuaClient, LuaFileUtils and LuaResLoader (namespace LuaInterface): the
-// MonoBehaviour that creates the main LuaState and binds the project's classes, and the file
-// loader that `require` reads through.
+// Stand-in for ToLua's LuaClient, LuaFileUtils (namespace LuaInterface) and LuaResLoader (global:
+// the bindings name it without a using): the MonoBehaviour that creates the main LuaState and
+// binds the project's classes, and the file loader that `require` reads through.
 using System;
 using System.IO;
+using LuaInterface;
 using UnityEngine;
+
+public class LuaResLoader : LuaFileUtils
+{
+}
 
 namespace LuaInterface
 {
@@ -25,10 +30,6 @@ namespace LuaInterface
             string path = fileName.EndsWith(".lua") ? fileName : fileName + ".lua";
             return "\n\tno file '" + path + "'";
         }
-    }
-
-    public class LuaResLoader : LuaFileUtils
-    {
     }
 
     /// <summary>

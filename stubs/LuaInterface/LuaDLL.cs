@@ -142,8 +142,17 @@ namespace LuaInterface
             lua(L).PushNil();
         }
 
+        /// <summary>
+        /// A whole number goes in as a Lua integer, so that Lua 5.4 shows 3, not 3.0, as the Lua
+        /// the bindings were written for does.
+        /// </summary>
         public static void lua_pushnumber(IntPtr L, double number)
         {
+            if (Math.Floor(number) == number && Math.Abs(number) < 9.2e18)
+            {
+                lua(L).PushInteger((long)number);
+                return;
+            }
             lua(L).PushNumber(number);
         }
 

@@ -15,11 +15,13 @@ namespace LuaInterface
     {
         // The Lua side of the class machinery. wrap turns a C# function into a Lua function that
         // raises the error the C# side recorded; index/newindex walk getters, setters and base
-        // classes; the __tostring and __eq dispatchers reach a base class's registered metamethod.
+        // classes (a number key reaches the elements of an array or list, from 0, and # its
+        // count); the __tostring and __eq dispatchers reach a base class's registered metamethod.
+        // typeof(class table or object) gives the System.Type that InstanceUtil and ArrayUtil take.
         const string Prelude = @"
-local ERR, gc, tostr, eq = ...
-local rawget, rawset, rawequal, getmetatable, setmetatable, error, select, tostring =
-      rawget, rawset, rawequal, getmetatable, setmetatable, error, select, tostring
+local ERR, gc, tostr, eq, geti, seti, len, ctypeof = ...
+local rawget, rawset, rawequal, getmetatable, setmetatable, error, select, tostring, type =
+      rawget, rawset, rawequal, getmetatable, setmetatable, error, select, tostring, type
 local function chk(...)
     if rawequal((...), ERR) then error(select(2, ...), 0) end
     return ...
@@ -29,7 +31,10 @@ local function wrap(f)
 end
 tostr = wrap(tostr)
 eq = wrap(eq)
+geti, seti, len = wrap(geti), wrap(seti), wrap(len)
+typeof = wrap(ctypeof)
 local function index(o, key)
+    if type(key) == 'number' then return geti(o, key) end
     local c = getmetatable(o)
     while c do
         local v = rawget(c, key)
@@ -41,6 +46,7 @@ local function index(o, key)
     return nil
 end
 local function newindex(o, key, v)
+    if type(key) == 'number' then seti(o, key, v) return end
     local c = getmetatable(o)
     while c do
         local f = rawget(c, '.set')[key]
@@ -98,6 +104,7 @@ local function newclass(name)
     c.__gc = gc
     c.__tostring = dtostring
     c.__eq = deq
+    c.__len = len
     return setmetatable(c, static)
 end
 return {
@@ -117,6 +124,7 @@ return {
         readonly List<KeraLua.LuaFunction> keepAlive = new List<KeraLua.LuaFunction>();
         readonly ConcurrentQueue<int> unrefQueue = new ConcurrentQueue<int>();
         readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
+        readonly Dictionary<string, Type> classTypes = new Dictionary<string, Type>();
         readonly List<object> objects = new List<object>();
         readonly Stack<int> freeSlots = new Stack<int>();
         readonly Dictionary<object, int> refSlots = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
@@ -149,7 +157,11 @@ return {
             PushRawFunction(ObjectGC);
             PushRawFunction(ObjectToString);
             PushRawFunction(ObjectEquals);
-            if (lua.PCall(4, 1, 0) != LuaStatus.OK)
+            PushRawFunction(ElementGet);
+            PushRawFunction(ElementSet);
+            PushRawFunction(Count);
+            PushRawFunction(TypeOf);
+            if (lua.PCall(8, 1, 0) != LuaStatus.OK)
             {
                 throw new LuaException(lua.ToString(-1));
             }
@@ -445,6 +457,68 @@ end
             return 1;
         }
 
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int ElementGet(IntPtr L)
+        {
+            var list = ToLua.ToObject(L, 1) as System.Collections.IList;
+            ToLua.Push(L, list == null ? null : list[(int)LuaDLL.lua_tonumber(L, 2)]);
+            return 1;
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int ElementSet(IntPtr L)
+        {
+            var list = ToLua.ToObject(L, 1) as System.Collections.IList;
+            if (list == null)
+            {
+                return LuaDLL.luaL_throw(L, "field or property " + LuaDLL.lua_tostring(L, 2) + " does not exist");
+            }
+            Type t = list.GetType();
+            Type element = t.IsArray ? t.GetElementType() : (t.IsGenericType ? t.GetGenericArguments()[0] : typeof(object));
+            if (!TypeChecker.CheckType(L, element, 3))
+            {
+                throw ToLua.ArgError(L, 3, LuaMisc.GetTypeName(element));
+            }
+            list[(int)LuaDLL.lua_tonumber(L, 2)] = ToLua.ChangeType(ToLua.ToArg(L, 3, element), element);
+            return 0;
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int Count(IntPtr L)
+        {
+            var c = ToLua.ToObject(L, 1) as System.Collections.ICollection;
+            if (c == null)
+            {
+                return LuaDLL.luaL_throw(L, "attempt to get length of a userdata value");
+            }
+            LuaDLL.lua_pushinteger(L, c.Count);
+            return 1;
+        }
+
+        [MonoPInvokeCallback(typeof(LuaCSFunction))]
+        static int TypeOf(IntPtr L)
+        {
+            Type t = null;
+            if (LuaDLL.lua_type(L, 1) == LuaTypes.LUA_TTABLE)
+            {
+                var l = Lua.FromIntPtr(L);
+                l.PushString(".name");
+                l.RawGet(1);
+                string name = LuaDLL.lua_tostring(L, -1);
+                if (name != null)
+                {
+                    Get(L).classTypes.TryGetValue(name, out t);
+                }
+            }
+            else
+            {
+                object o = ToLua.ToObject(L, 1);
+                t = o == null ? null : o.GetType();
+            }
+            ToLua.Push(L, t);
+            return 1;
+        }
+
         // ---- class tables ----
 
         /// <summary>
@@ -463,6 +537,7 @@ end
             lua.PCall(1, 1, 0);
             r = lua.Ref(LuaRegistry.Index);
             classRefs[t] = r;
+            classTypes[t.FullName ?? t.Name] = t;
             if (t.BaseType != null)
             {
                 SetBase(r, t.BaseType);
@@ -592,7 +667,7 @@ end
         public void RegConstant(string name, double d)
         {
             int t = lua.GetTop();
-            lua.PushNumber(d);
+            LuaDLL.lua_pushnumber(L, d);
             RawSetField(t, name);
         }
 

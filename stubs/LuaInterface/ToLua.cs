@@ -236,10 +236,6 @@ namespace LuaInterface
         public static string CheckString(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t == LuaTypes.LUA_TNIL || t == LuaTypes.LUA_TNONE)
-            {
-                return null;
-            }
             if (t != LuaTypes.LUA_TSTRING && t != LuaTypes.LUA_TNUMBER)
             {
                 throw ArgError(L, idx, "string");
@@ -250,10 +246,6 @@ namespace LuaInterface
         public static LuaFunction CheckLuaFunction(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t == LuaTypes.LUA_TNIL || t == LuaTypes.LUA_TNONE)
-            {
-                return null;
-            }
             if (t != LuaTypes.LUA_TFUNCTION)
             {
                 throw ArgError(L, idx, "function");
@@ -264,10 +256,6 @@ namespace LuaInterface
         public static LuaTable CheckLuaTable(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t == LuaTypes.LUA_TNIL || t == LuaTypes.LUA_TNONE)
-            {
-                return null;
-            }
             if (t != LuaTypes.LUA_TTABLE)
             {
                 throw ArgError(L, idx, "table");
@@ -276,11 +264,12 @@ namespace LuaInterface
         }
 
         /// <summary>
-        /// nil gives null; anything else must convert to type (see TypeChecker).
+        /// The value must convert to type (see TypeChecker); unlike there, nil is refused, as it is
+        /// by every Check* (the bindings read an optional value with ToObject / ToString).
         /// </summary>
         public static object CheckObject(IntPtr L, int idx, Type type)
         {
-            if (!TypeChecker.CheckType(L, type, idx))
+            if (LuaDLL.lua_isnil(L, idx) || !TypeChecker.CheckType(L, type, idx))
             {
                 throw ArgError(L, idx, LuaMisc.GetTypeName(type));
             }
@@ -348,7 +337,7 @@ namespace LuaInterface
         /// The Lua value at idx in the shape type wants: a table as an array or a Vector/Color,
         /// anything else as ToVarObject gives it.
         /// </summary>
-        static object ToArg(IntPtr L, int idx, Type type)
+        internal static object ToArg(IntPtr L, int idx, Type type)
         {
             var t = LuaDLL.lua_type(L, idx);
             if (t == LuaTypes.LUA_TTABLE)
