@@ -143,6 +143,9 @@ namespace Pangu.Tests
 
         public void Dispose()
         {
+            // The scene's objects and the VM go at the end of the same frame, so no behaviour
+            // outlives the VM.
+            SceneManager.LoadScene("Test");
             LuaVM.freeVM();
             Frames(1);
             Application.logMessageReceived -= OnLog;
