@@ -8,23 +8,32 @@ using System;
 using System.IO;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using Pangu.Internal;
 using Pangu.Lua;
+using Pangu.Service;
 
 namespace Host
 {
     public static class Program
     {
         public const string InitorScene = "Initor";
+        public const string BootScene = "Boot";
 
         public static int Main(string[] args)
         {
             string luaFile = null;
             int frames = 100;
+            bool boot = false;
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--frames" && i + 1 < args.Length)
                 {
                     frames = int.Parse(args[++i]);
+                }
+                else if (args[i] == "--boot")
+                {
+                    boot = true;
                 }
                 else if (!args[i].StartsWith("--"))
                 {
@@ -44,14 +53,23 @@ namespace Host
                 {
                     BuildInitor(script);
                 }
+                else if (scene.name == BootScene)
+                {
+                    BuildBoot();
+                }
             };
             SceneManager.sceneLoaded += build;
             try
             {
-                SceneManager.LoadScene(InitorScene);
+                SceneManager.LoadScene(boot ? BootScene : InitorScene);
                 for (int i = 0; i < frames && !Application.quitRequested; i++)
                 {
                     EngineLoop.RunFrame(1f / 60);
+                    if (boot)
+                    {
+                        // The boot screen waits on downloads (WWW), which take real time.
+                        System.Threading.Thread.Sleep(1000 / 60);
+                    }
                 }
             }
             finally
@@ -74,6 +92,39 @@ namespace Host
             behaviour.lua = script;
             go.SetActive(true);
             return behaviour;
+        }
+
+        /// <summary>
+        /// The "Boot" scene: the service bridge's initor, and Bootstrap with its ResourceChecker and
+        /// the UI objects that the checker's fields name, filled while inactive. The checker loads
+        /// "Initor" when it is done.
+        /// </summary>
+        public static ResourceChecker BuildBoot()
+        {
+            new GameObject("ServiceBridgeInitor").AddComponent<ServiceBridgeInitor>();
+            var go = new GameObject("Bootstrap");
+            go.SetActive(false);
+            var checker = go.AddComponent<ResourceChecker>();
+            go.AddComponent<Bootstrap>().uncompressor = checker;
+            checker.ui = Child(go, "UI");
+            checker.closeButton = Child(checker.ui, "CloseButton");
+            checker.titleText = Child(checker.ui, "Title").AddComponent<Text>();
+            checker.messageText = Child(checker.ui, "Message").AddComponent<Text>();
+            checker.progressGO = Child(checker.ui, "Progress");
+            checker.progressImage = Child(checker.progressGO, "ProgressImage").AddComponent<Image>();
+            checker.progressText = Child(checker.progressGO, "ProgressText").AddComponent<Text>();
+            checker.confirmUI = Child(go, "ConfirmUI");
+            checker.confirmUI.SetActive(false);
+            checker.confirmMessageText = Child(checker.confirmUI, "ConfirmMessage").AddComponent<Text>();
+            go.SetActive(true);
+            return checker;
+        }
+
+        static GameObject Child(GameObject parent, string name)
+        {
+            var child = new GameObject(name);
+            child.transform.SetParent(parent.transform);
+            return child;
         }
     }
 }
