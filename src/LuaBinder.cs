@@ -25,6 +25,14 @@ public static class LuaBinder
 			L.EndModule();
 			L.BeginModule("Native");
 				Pangu_Native_ConstWrap.Register(L);
+				Pangu_Native_DcptWrap.Register(L);
+			L.EndModule();
+			L.BeginModule("Res");
+				L.BeginModule("Pkg");
+					Pangu_Res_Pkg_FileDataUtilWrap.Register(L);
+					Pangu_Res_Pkg_FileDetailWrap.Register(L);
+					Pangu_Res_Pkg_PackageChangesWrap.Register(L);
+				L.EndModule();
 			L.EndModule();
 			L.BeginModule("Util");
 				Pangu_Util_ArrayUtilWrap.Register(L);
