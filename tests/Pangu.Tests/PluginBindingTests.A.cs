@@ -41,12 +41,13 @@ return VELRALIX.FingerGestures.SwipeDirection.Left, VELRALIX.GestureRecognitionS
         {
             using (new World())
             {
+                LuaVM.getVM().GetMainState().GetTable("_G")["skeleton"] = new Skeleton();
                 object[] r = Run(@"
 local data = Spine.TransformConstraintData.New('aim')
 data.RotateMix = 0.5
 local timeline = Spine.AttachmentTimeline.New(2)
 timeline.SlotIndex = 3
-Spine.SkeletonExtensions.SetToSetupPose(timeline, nil)
+Spine.SkeletonExtensions.SetToSetupPose(timeline, skeleton)
 return Spine.BlendMode.additive, Spine.Unity.SkeletonAnimator.MixMode.SpineStyle, data.RotateMix, timeline.SlotIndex");
                 Assert.Equal(new object[] { BlendMode.additive, Spine.Unity.SkeletonAnimator.MixMode.SpineStyle, 0.5, 3.0 }, r);
             }
