@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Candlelight.UI.HyperTextStyles;
+using static Candlelight.UI.HyperTextStyles;
 
 /// <summary>
 /// Exposes the Quad style entry to Lua as a class whose instances are created, compared, cloned and

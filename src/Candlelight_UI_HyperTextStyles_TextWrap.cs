@@ -1,6 +1,6 @@
 using System;
 using UnityEngine;
-using Candlelight.UI.HyperTextStyles;
+using static Candlelight.UI.HyperTextStyles;
 
 /// <summary>
 /// Exposes the named text style entry to Lua, including the static tag validator; all properties

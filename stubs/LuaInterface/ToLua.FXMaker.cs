@@ -1,0 +1,20 @@
+// Stand-in for ToLua's ToLua class (namespace LuaInterface): the LayerMask conversions that the
+// FXMaker effect components' bindings call. A layer mask travels to and from Lua as its number.
+using System;
+using UnityEngine;
+
+namespace LuaInterface
+{
+    public static partial class ToLua
+    {
+        public static void PushLayerMask(IntPtr L, LayerMask mask)
+        {
+            LuaDLL.lua_pushinteger(L, mask.value);
+        }
+
+        public static LayerMask ToLayerMask(IntPtr L, int idx)
+        {
+            return new LayerMask { value = (int)LuaDLL.lua_tointeger(L, idx) };
+        }
+    }
+}
