@@ -3,10 +3,6 @@
 // real engine.
 namespace UnityEngine
 {
-    public class ScriptableObject : Object
-    {
-    }
-
     public struct LayerMask
     {
         public int value { get; set; }
