@@ -33,14 +33,14 @@ namespace Candlelight
 
 namespace Candlelight.UI
 {
-    public class HyperText
+    public class HyperText : UnityEngine.UI.Text
     {
         public class LinkInfo
         {
         }
     }
 
-    public class Typewriter
+    public class Typewriter : MonoBehaviour
     {
     }
 

@@ -292,10 +292,10 @@ namespace LuaInterface
             return (T)CheckObject(L, idx, typeof(T));
         }
 
-        public static object CheckUnityObject(IntPtr L, int idx, Type type)
+        public static UnityEngine.Object CheckUnityObject(IntPtr L, int idx, Type type)
         {
-            object o = CheckObject(L, idx, type);
-            return (o is UnityEngine.Object && !(UnityEngine.Object)o) ? null : o;
+            UnityEngine.Object o = (UnityEngine.Object)CheckObject(L, idx, type);
+            return o ? o : null;
         }
 
         public static byte[] CheckByteBuffer(IntPtr L, int idx)

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine): the Android Java bridge. There is no Java side
 // here: calls do nothing; a call whose result type is AndroidJavaObject gets a new plain
-// AndroidJavaObject, any other result type its default value; not the real engine.
+// AndroidJavaObject, any other result type its default value. AndroidInput is plain; not the
+// real engine.
 using System;
 
 namespace UnityEngine
@@ -52,6 +53,31 @@ namespace UnityEngine
     {
         public AndroidJavaClass(string className) : base(className)
         {
+        }
+    }
+
+    public enum AndroidActivityIndicatorStyle
+    {
+        DontShow = -1,
+        Large = 0,
+        InversedLarge = 1,
+        Small = 2,
+        InversedSmall = 3,
+    }
+
+    public class AndroidInput
+    {
+        public static int touchCountSecondary { get; }
+
+        public static bool secondaryTouchEnabled { get; }
+
+        public static int secondaryTouchWidth { get; }
+
+        public static int secondaryTouchHeight { get; }
+
+        public static Touch GetSecondaryTouch(int value)
+        {
+            return default(Touch);
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine): Application. Paths come from the working
 // directory; OpenURL and Quit are only logged; isEditor, isPlaying and platform are settable
-// (stand-in-only setters) and quitRequested is stand-in-only; not the real engine.
+// (stand-in-only setters) and quitRequested is stand-in-only. The install and sandbox enums and
+// PlayerPrefsException are plain declarations; not the real engine.
 using System;
 using System.IO;
 
@@ -8,35 +9,35 @@ namespace UnityEngine
 {
     public enum RuntimePlatform
     {
-        OSXEditor,
-        OSXPlayer,
-        WindowsPlayer,
-        OSXWebPlayer,
-        OSXDashboardPlayer,
-        WindowsWebPlayer,
-        WindowsEditor,
-        IPhonePlayer,
-        PS3,
-        XBOX360,
-        Android,
-        NaCl,
-        FlashPlayer,
-        LinuxPlayer,
-        LinuxEditor,
-        WebGLPlayer,
-        WSAPlayerX86,
-        WSAPlayerX64,
-        WSAPlayerARM,
-        WP8Player,
-        BlackBerryPlayer,
-        TizenPlayer,
-        PSP2,
-        PS4,
-        PSM,
-        XboxOne,
-        SamsungTVPlayer,
-        WiiU,
-        tvOS,
+        OSXEditor = 0,
+        OSXPlayer = 1,
+        WindowsPlayer = 2,
+        OSXWebPlayer = 3,
+        OSXDashboardPlayer = 4,
+        WindowsWebPlayer = 5,
+        WindowsEditor = 7,
+        IPhonePlayer = 8,
+        PS3 = 9,
+        XBOX360 = 10,
+        Android = 11,
+        NaCl = 12,
+        FlashPlayer = 15,
+        LinuxPlayer = 13,
+        LinuxEditor = 16,
+        WebGLPlayer = 17,
+        WSAPlayerX86 = 18,
+        WSAPlayerX64 = 19,
+        WSAPlayerARM = 20,
+        WP8Player = 21,
+        BlackBerryPlayer = 22,
+        TizenPlayer = 23,
+        PSP2 = 24,
+        PS4 = 25,
+        PSM = 26,
+        XboxOne = 27,
+        SamsungTVPlayer = 28,
+        WiiU = 30,
+        tvOS = 31,
     }
 
     public sealed class Application
@@ -114,6 +115,31 @@ namespace UnityEngine
             {
                 Console.Error.WriteLine("Exception in a logMessageReceived handler: " + e);
             }
+        }
+    }
+
+    public enum ApplicationInstallMode
+    {
+        Unknown,
+        Store,
+        DeveloperBuild,
+        Adhoc,
+        Enterprise,
+        Editor,
+    }
+
+    public enum ApplicationSandboxType
+    {
+        Unknown,
+        NotSandboxed,
+        Sandboxed,
+        SandboxBroken,
+    }
+
+    public class PlayerPrefsException : Exception
+    {
+        public PlayerPrefsException(string error) : base(error)
+        {
         }
     }
 }

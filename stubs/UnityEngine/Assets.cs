@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine): TextAsset, and asset bundles read from zip
 // archives (one entry = one asset, loaded as a TextAsset; the "AssetBundleManifest" entry as an
-// AssetBundleManifest); not the real engine.
+// AssetBundleManifest); Hash128 is plain; not the real engine.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -295,5 +295,9 @@ namespace UnityEngine
         }
 
         public Object asset { get; internal set; }
+    }
+
+    public struct Hash128
+    {
     }
 }

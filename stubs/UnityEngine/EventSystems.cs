@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine.EventSystems): event data, the handler interfaces
-// and EventSystem / EventTrigger as plain declarations (no input module raycasts or dispatches
+// and EventSystem / EventTrigger / ExecuteEvents as plain declarations (no input module raycasts or dispatches
 // pointer events here); not the real engine.
 using UnityEngine.Events;
 
@@ -142,6 +142,72 @@ namespace UnityEngine.EventSystems
     public interface IScrollHandler : IEventSystemHandler
     {
         void OnScroll(PointerEventData eventData);
+    }
+
+    public interface IUpdateSelectedHandler : IEventSystemHandler
+    {
+    }
+
+    public interface ISelectHandler : IEventSystemHandler
+    {
+    }
+
+    public interface IDeselectHandler : IEventSystemHandler
+    {
+    }
+
+    public interface IMoveHandler : IEventSystemHandler
+    {
+    }
+
+    public interface ISubmitHandler : IEventSystemHandler
+    {
+    }
+
+    public interface ICancelHandler : IEventSystemHandler
+    {
+    }
+
+    /// <summary>
+    /// The handler callbacks as delegates; plain here (each is null), as nothing dispatches events.
+    /// </summary>
+    public static class ExecuteEvents
+    {
+        public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
+
+        public static EventFunction<IPointerEnterHandler> pointerEnterHandler { get; }
+
+        public static EventFunction<IPointerExitHandler> pointerExitHandler { get; }
+
+        public static EventFunction<IPointerDownHandler> pointerDownHandler { get; }
+
+        public static EventFunction<IPointerUpHandler> pointerUpHandler { get; }
+
+        public static EventFunction<IPointerClickHandler> pointerClickHandler { get; }
+
+        public static EventFunction<IInitializePotentialDragHandler> initializePotentialDrag { get; }
+
+        public static EventFunction<IBeginDragHandler> beginDragHandler { get; }
+
+        public static EventFunction<IDragHandler> dragHandler { get; }
+
+        public static EventFunction<IEndDragHandler> endDragHandler { get; }
+
+        public static EventFunction<IDropHandler> dropHandler { get; }
+
+        public static EventFunction<IScrollHandler> scrollHandler { get; }
+
+        public static EventFunction<IUpdateSelectedHandler> updateSelectedHandler { get; }
+
+        public static EventFunction<ISelectHandler> selectHandler { get; }
+
+        public static EventFunction<IDeselectHandler> deselectHandler { get; }
+
+        public static EventFunction<IMoveHandler> moveHandler { get; }
+
+        public static EventFunction<ISubmitHandler> submitHandler { get; }
+
+        public static EventFunction<ICancelHandler> cancelHandler { get; }
     }
 
     public class EventTrigger : MonoBehaviour

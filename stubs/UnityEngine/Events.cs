@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent, whose
-// listeners are really added, removed and invoked; not the real engine.
+// listeners are really added, removed and invoked; the listener enums are plain; not the real
+// engine.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
@@ -79,5 +80,54 @@ namespace UnityEngine.Events
                 listener(arg0);
             }
         }
+    }
+
+    public class UnityEvent<T0, T1> : UnityEventBase
+    {
+        private readonly List<UnityAction<T0, T1>> listeners = new List<UnityAction<T0, T1>>();
+
+        public void AddListener(UnityAction<T0, T1> call)
+        {
+            listeners.Add(call);
+        }
+
+        public void RemoveListener(UnityAction<T0, T1> call)
+        {
+            listeners.Remove(call);
+        }
+
+        public override void RemoveAllListeners()
+        {
+            listeners.Clear();
+        }
+
+        /// <summary>
+        /// Calls the listeners in the order they were added.
+        /// </summary>
+        public void Invoke(T0 arg0, T1 arg1)
+        {
+            foreach (UnityAction<T0, T1> listener in listeners.ToArray())
+            {
+                listener(arg0, arg1);
+            }
+        }
+    }
+
+    public enum PersistentListenerMode
+    {
+        EventDefined,
+        Void,
+        Object,
+        Int,
+        Float,
+        String,
+        Bool,
+    }
+
+    public enum UnityEventCallState
+    {
+        Off,
+        EditorAndRuntime,
+        RuntimeOnly,
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine): Input as plain values. There is no device here:
-// axes are set with the stand-in-only Input.SetAxis; not the real engine.
+// axes are set with the stand-in-only Input.SetAxis; Touch is plain; not the real engine.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -29,5 +29,9 @@ namespace UnityEngine
         /// Plain value; settable here (stand-in-only setter).
         /// </summary>
         public static Vector3 mousePosition { get; set; }
+    }
+
+    public struct Touch
+    {
     }
 }

@@ -90,4 +90,119 @@ namespace UnityEngine
         {
         }
     }
+
+    public class ComputeBuffer
+    {
+    }
+
+    public enum ComputeBufferType
+    {
+        Default = 0,
+        Raw = 1,
+        Append = 2,
+        Counter = 4,
+        IndirectArguments = 256,
+        GPUMemory = 512,
+    }
+
+    public class ComputeShader : Object
+    {
+        public int FindKernel(string name)
+        {
+            return 0;
+        }
+
+        public bool HasKernel(string name)
+        {
+            return false;
+        }
+
+        public void GetKernelThreadGroupSizes(int value, out uint value2, out uint value3, out uint value4)
+        {
+            value2 = 0;
+            value3 = 0;
+            value4 = 0;
+        }
+
+        public void SetFloat(string name, float value)
+        {
+        }
+
+        public void SetInt(string name, int value)
+        {
+        }
+
+        public void SetVector(string name, Vector4 vector)
+        {
+        }
+
+        public void SetFloats(string name, params float[] values)
+        {
+        }
+
+        public void SetInts(string name, params int[] values)
+        {
+        }
+
+        public void SetTexture(int value, string name, Texture texture)
+        {
+        }
+
+        public void SetTextureFromGlobal(int value, string name, string name2)
+        {
+        }
+
+        public void SetBuffer(int value, string name, ComputeBuffer buffer)
+        {
+        }
+
+        public void Dispatch(int value, int value2, int value3, int value4)
+        {
+        }
+
+        public void DispatchIndirect(int value, ComputeBuffer buffer, uint value2 = 0)
+        {
+        }
+    }
+
+    public enum DepthTextureMode
+    {
+        None = 0,
+        Depth = 1,
+        DepthNormals = 2,
+        MotionVectors = 4,
+    }
+
+    public enum MaterialGlobalIlluminationFlags
+    {
+        None = 0,
+        RealtimeEmissive = 1,
+        BakedEmissive = 2,
+        EmissiveIsBlack = 4,
+    }
+
+    public class MaterialPropertyBlock
+    {
+    }
+
+    public enum MeshTopology
+    {
+        Triangles = 0,
+        Quads = 2,
+        Lines = 3,
+        LineStrip = 4,
+        Points = 5,
+    }
+
+    public struct RenderBuffer
+    {
+    }
+
+    public enum StereoTargetEyeMask
+    {
+        None,
+        Left,
+        Right,
+        Both,
+    }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine): textures. Texture2D keeps real pixels in memory
-// (as float colors, without the format's precision loss); RenderTexture is plain; not the real
-// engine.
+// (as float colors, without the format's precision loss); RenderTexture, the texture enums and the
+// procedural texture types are plain; not the real engine.
 using System;
 
 namespace UnityEngine
@@ -185,5 +185,148 @@ namespace UnityEngine
         }
 
         public int depth { get; set; }
+    }
+
+    public enum AnisotropicFiltering
+    {
+        Disable,
+        Enable,
+        ForceEnable,
+    }
+
+    public enum CubemapFace
+    {
+        Unknown = -1,
+        PositiveX = 0,
+        NegativeX = 1,
+        PositiveY = 2,
+        NegativeY = 3,
+        PositiveZ = 4,
+        NegativeZ = 5,
+    }
+
+    public enum FilterMode
+    {
+        Point,
+        Bilinear,
+        Trilinear,
+    }
+
+    public enum NPOTSupport
+    {
+        None,
+        Restricted,
+        Full,
+    }
+
+    public enum ProceduralLoadingBehavior
+    {
+        DoNothing,
+        Generate,
+        BakeAndKeep,
+        BakeAndDiscard,
+        Cache,
+        DoNothingAndCache,
+    }
+
+    public enum ProceduralOutputType
+    {
+        Unknown,
+        Diffuse,
+        Normal,
+        Height,
+        Emissive,
+        Specular,
+        Opacity,
+        Smoothness,
+        AmbientOcclusion,
+        DetailMask,
+        Metallic,
+        Roughness,
+    }
+
+    public enum ProceduralProcessorUsage
+    {
+        Unsupported,
+        One,
+        Half,
+        All,
+    }
+
+    public class ProceduralPropertyDescription
+    {
+        public string name { get; set; }
+
+        public string label { get; set; }
+
+        public string group { get; set; }
+
+        public ProceduralPropertyType type { get; set; }
+
+        public bool hasRange { get; set; }
+
+        public float minimum { get; set; }
+
+        public float maximum { get; set; }
+
+        public float step { get; set; }
+
+        public string[] enumOptions { get; set; }
+
+        public string[] componentLabels { get; set; }
+    }
+
+    public enum ProceduralPropertyType
+    {
+        Boolean,
+        Float,
+        Vector2,
+        Vector3,
+        Vector4,
+        Color3,
+        Color4,
+        Enum,
+        Texture,
+    }
+
+    public enum RenderTextureFormat
+    {
+        ARGB32 = 0,
+        Depth = 1,
+        ARGBHalf = 2,
+        Shadowmap = 3,
+        RGB565 = 4,
+        ARGB4444 = 5,
+        ARGB1555 = 6,
+        Default = 7,
+        ARGB2101010 = 8,
+        DefaultHDR = 9,
+        ARGBFloat = 11,
+        RGFloat = 12,
+        RGHalf = 13,
+        RFloat = 14,
+        RHalf = 15,
+        R8 = 16,
+        ARGBInt = 17,
+        RGInt = 18,
+        RInt = 19,
+        BGRA32 = 20,
+    }
+
+    public enum RenderTextureReadWrite
+    {
+        Default,
+        Linear,
+        sRGB,
+    }
+
+    public enum TexGenMode
+    {
+        None,
+        SphereMap,
+        Object,
+        EyeLinear,
+        CubeReflect,
+        CubeNormal,
     }
 }

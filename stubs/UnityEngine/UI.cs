@@ -85,4 +85,15 @@ namespace UnityEngine.UI
         {
         }
     }
+
+    public class AnimationTriggers
+    {
+        public string normalTrigger { get; set; }
+
+        public string highlightedTrigger { get; set; }
+
+        public string pressedTrigger { get; set; }
+
+        public string disabledTrigger { get; set; }
+    }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine): WWW, which really reads file:// (local files) and
-// http(s):// (HttpClient) URLs in the background; not the real engine.
+// http(s):// (HttpClient) URLs in the background; WWWForm is plain; not the real engine.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -134,5 +134,9 @@ namespace UnityEngine
             }
             return pathOrUrl;
         }
+    }
+
+    public class WWWForm
+    {
     }
 }
