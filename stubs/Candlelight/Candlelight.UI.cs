@@ -18,7 +18,7 @@ namespace Candlelight.UI
         Additive,
     }
 
-    public class Typewriter
+    public class Typewriter : MonoBehaviour
     {
     }
 

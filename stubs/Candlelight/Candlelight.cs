@@ -59,7 +59,7 @@ namespace Candlelight
         }
     }
 
-    public class KeywordCollection
+    public class KeywordCollection : ScriptableObject
     {
         public delegate void ChangedEventHandler(KeywordCollection sender);
     }

@@ -27,10 +27,6 @@ namespace UnityEngine
     {
     }
 
-    public class GUIStyle
-    {
-    }
-
     public class ScriptableObject : Object
     {
     }

@@ -2,10 +2,6 @@
 // name and the rest of this stand-in lacks, as plain declarations. Not the real engine.
 namespace UnityEngine
 {
-    public struct Rect
-    {
-    }
-
     public class AnimationCurve
     {
     }

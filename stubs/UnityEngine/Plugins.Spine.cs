@@ -5,8 +5,4 @@ namespace UnityEngine
     public struct Bounds
     {
     }
-
-    public class Rigidbody2D : Component
-    {
-    }
 }
