@@ -138,10 +138,8 @@ namespace LuaInterface
             int args = LuaDLL.lua_gettop(L) - top - 2;
             if (luaState.lua.PCall(args, LuaDLL.LUA_MULTRET, top + 1) != LuaStatus.OK)
             {
-                string err = LuaDLL.lua_tostring(L, -1);
-                LuaDLL.lua_settop(L, top);
                 beginTops.Pop();
-                throw new LuaException(err);
+                throw LuaState.PCallError(L, top);
             }
             resultTop = top + 2;
         }
@@ -191,16 +189,7 @@ namespace LuaInterface
                 }
             }
             PCall();
-            int n = LuaDLL.lua_gettop(L) - resultTop + 1;
-            object[] results = null;
-            if (n > 0)
-            {
-                results = new object[n];
-                for (int i = 0; i < n; i++)
-                {
-                    results[i] = ToLua.ToVarObject(L, resultTop + i);
-                }
-            }
+            object[] results = LuaState.Results(L, resultTop);
             EndPCall();
             return results;
         }

@@ -705,22 +705,41 @@ end
             if (lua.LoadBuffer(Encoding.UTF8.GetBytes(chunk), "=" + chunkName) != LuaStatus.OK
                 || lua.PCall(0, LuaDLL.LUA_MULTRET, top + 1) != LuaStatus.OK)
             {
-                string err = LuaDLL.lua_tostring(L, -1);
-                lua.SetTop(top);
-                throw new LuaException(err);
+                throw PCallError(L, top);
             }
-            int n = lua.GetTop() - top - 1;
-            object[] results = null;
-            if (n > 0)
-            {
-                results = new object[n];
-                for (int i = 0; i < n; i++)
-                {
-                    results[i] = ToLua.ToVarObject(L, top + 2 + i);
-                }
-            }
+            object[] results = Results(L, top + 2);
             lua.SetTop(top);
             return results;
+        }
+
+        /// <summary>
+        /// The values from first to the top of the stack, converted as ToLua.ToVarObject does;
+        /// null when there are none.
+        /// </summary>
+        internal static object[] Results(IntPtr L, int first)
+        {
+            int n = LuaDLL.lua_gettop(L) - first + 1;
+            if (n <= 0)
+            {
+                return null;
+            }
+            object[] results = new object[n];
+            for (int i = 0; i < n; i++)
+            {
+                results[i] = ToLua.ToVarObject(L, first + i);
+            }
+            return results;
+        }
+
+        /// <summary>
+        /// The error message a failed protected call left on top, as a LuaException, with the stack
+        /// put back to top.
+        /// </summary>
+        internal static LuaException PCallError(IntPtr L, int top)
+        {
+            string err = LuaDLL.lua_tostring(L, -1);
+            LuaDLL.lua_settop(L, top);
+            return new LuaException(err);
         }
 
         public LuaFunction GetFunction(string name)
@@ -751,9 +770,7 @@ end
             ToLua.Push(L, key);
             if (lua.PCall(2, 1, 0) != LuaStatus.OK)
             {
-                string err = LuaDLL.lua_tostring(L, -1);
-                lua.SetTop(top);
-                throw new LuaException(err);
+                throw PCallError(L, top);
             }
             object v = ToLua.ToVarObject(L, -1);
             lua.SetTop(top);
@@ -769,9 +786,7 @@ end
             ToLua.Push(L, value);
             if (lua.PCall(3, 0, 0) != LuaStatus.OK)
             {
-                string err = LuaDLL.lua_tostring(L, -1);
-                lua.SetTop(top);
-                throw new LuaException(err);
+                throw PCallError(L, top);
             }
             lua.SetTop(top);
         }
