@@ -131,6 +131,18 @@ namespace Pangu.Tests
         }
 
         [Fact]
+        public void TheNameInTheBundleComesFromTheNormalizedPath()
+        {
+            foreach (var path in new[] { "/UI/Main/icon.txt", "UI\\Main\\icon.txt" })
+            {
+                Assert.Equal("icon", res.LoadAsset<TextAsset>(path).text);
+                var h = res.LoadAssetAsync(path);
+                world.Frames(6);
+                Assert.Equal("icon", Text(h.asset));
+            }
+        }
+
+        [Fact]
         public void PrepareLoadsBundlesAndUnloadEmptiesTheCache()
         {
             world.Bundle("extra.ab", "assets/abroot/extra/e.txt", "e");

@@ -449,7 +449,7 @@ namespace Pangu.Res
 
         protected virtual string getPathInABNotLower(ResRequest res)
         {
-            return ResConst.toPathInAB(res.path);
+            return ResConst.toPathInAB(res.normalizePath);
         }
 
         /// <summary>
