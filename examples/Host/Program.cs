@@ -1,10 +1,13 @@
 // The start: does the host's part, as Unity's player would, and no more. It builds in code the
 // objects that the game's scenes hold (scenes are not written) and runs frames.
 //
-//   dotnet run --project examples/Host -- <main.lua.bytes> [--boot] [--frames N]
+//   dotnet run --project examples/Host -- <main.lua.bytes> [--boot [--press Button]] [--frames N]
 //
-// run from a folder that holds StreamingAssets/.
+// run from a folder that holds StreamingAssets/. With --boot the boot screen's texts are printed as
+// they change, and --press presses the named boot button (UpdateButton, CloseButton) once it is
+// shown. When the frames are done or Application.Quit was called, the player quits.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -25,11 +28,16 @@ namespace Host
             string luaFile = null;
             int frames = 100;
             bool boot = false;
+            string press = null;
             for (int i = 0; i < args.Length; i++)
             {
                 if (args[i] == "--frames" && i + 1 < args.Length)
                 {
                     frames = int.Parse(args[++i]);
+                }
+                else if (args[i] == "--press" && i + 1 < args.Length)
+                {
+                    press = args[++i];
                 }
                 else if (args[i] == "--boot")
                 {
@@ -42,10 +50,12 @@ namespace Host
             }
             if (luaFile == null)
             {
-                Console.Error.WriteLine("usage: Host <main.lua.bytes> [--boot] [--frames N]");
+                Console.Error.WriteLine("usage: Host <main.lua.bytes> [--boot [--press Button]] [--frames N]");
                 return 2;
             }
 
+            ResourceChecker checker = null;
+            var shown = new Dictionary<string, string>();
             var script = new TextAsset(Path.GetFileNameWithoutExtension(luaFile), File.ReadAllBytes(luaFile));
             UnityEngine.Events.UnityAction<Scene, LoadSceneMode> build = delegate (Scene scene, LoadSceneMode mode)
             {
@@ -55,7 +65,7 @@ namespace Host
                 }
                 else if (scene.name == BootScene)
                 {
-                    BuildBoot();
+                    checker = BuildBoot();
                 }
             };
             SceneManager.sceneLoaded += build;
@@ -69,8 +79,14 @@ namespace Host
                     {
                         // The boot screen waits on downloads (WWW), which take real time.
                         System.Threading.Thread.Sleep(1000 / 60);
+                        if (checker)
+                        {
+                            Show(checker, shown);
+                            press = Press(checker, press);
+                        }
                     }
                 }
+                EngineLoop.Quit();
             }
             finally
             {
@@ -116,8 +132,43 @@ namespace Host
             checker.confirmUI = Child(go, "ConfirmUI");
             checker.confirmUI.SetActive(false);
             checker.confirmMessageText = Child(checker.confirmUI, "ConfirmMessage").AddComponent<Text>();
+            Child(checker.confirmUI, "UpdateButton").AddComponent<Button>().onClick.AddListener(checker.OnClickUpdateButton);
+            checker.closeButton.AddComponent<Button>().onClick.AddListener(checker.OnClickClose);
             go.SetActive(true);
             return checker;
+        }
+
+        /// <summary>
+        /// Prints each boot text that changed, one line each.
+        /// </summary>
+        static void Show(ResourceChecker checker, Dictionary<string, string> shown)
+        {
+            foreach (Text text in new[] { checker.titleText, checker.messageText, checker.progressText, checker.confirmMessageText })
+            {
+                string last;
+                if (shown.TryGetValue(text.name, out last) ? last != text.text : text.text != "")
+                {
+                    shown[text.name] = text.text;
+                    Debug.Log(text.name + ": " + text.text.Replace("\n", " "));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Presses the named boot button once it is shown and active, as the user would. Returns
+        /// the name while it waits, null once pressed.
+        /// </summary>
+        static string Press(ResourceChecker checker, string name)
+        {
+            foreach (Button button in checker.GetComponentsInChildren<Button>())
+            {
+                if (button.name == name && button.isActiveAndEnabled)
+                {
+                    button.onClick.Invoke();
+                    return null;
+                }
+            }
+            return name;
         }
 
         static GameObject Child(GameObject parent, string name)

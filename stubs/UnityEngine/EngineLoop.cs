@@ -3,6 +3,7 @@
 // not the real engine.
 using System;
 using System.Collections.Generic;
+using UnityEngine.SceneManagement;
 
 namespace UnityEngine
 {
@@ -56,6 +57,30 @@ namespace UnityEngine
             finally
             {
                 inFrame = false;
+            }
+        }
+
+        /// <summary>
+        /// Stand-in-only: quits as the player does. The behaviours of every active object get
+        /// OnApplicationQuit, then the scenes' objects are destroyed at once (OnDisable, then
+        /// OnDestroy). Those kept by DontDestroyOnLoad (the Lua VM's, ...) are left to the process's
+        /// end.
+        /// </summary>
+        public static void Quit()
+        {
+            foreach (MonoBehaviour behaviour in behaviours.ToArray())
+            {
+                if (behaviour.gameObject.activeInHierarchy)
+                {
+                    Messages.Invoke(behaviour, "OnApplicationQuit");
+                }
+            }
+            foreach (GameObject go in gameObjects.ToArray())
+            {
+                if (go.transform.parent == null && go.sceneHandle != SceneManager.DontDestroyOnLoadHandle)
+                {
+                    DestroyNow(go);
+                }
             }
         }
 

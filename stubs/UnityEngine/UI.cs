@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UI (UnityEngine.UI): plain declarations of the UI components
-// (nothing is laid out or drawn); not the real engine.
+// (nothing is laid out or drawn; a Button is pressed by invoking its onClick); not the real engine.
+using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -56,6 +57,15 @@ namespace UnityEngine.UI
     public class Text : MaskableGraphic
     {
         public virtual string text { get; set; } = string.Empty;
+    }
+
+    public class Button : UIBehaviour
+    {
+        public class ButtonClickedEvent : UnityEvent
+        {
+        }
+
+        public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
     }
 
     public class InputField : UIBehaviour

@@ -32,7 +32,9 @@ function M:Start() print('Start') end
 function M:Update() print('Update') end
 function M:LateUpdate() print('LateUpdate') end
 function M:FixedUpdate() print('FixedUpdate') end
-function M:OnGUI() print('OnGUI') end"));
+function M:OnGUI() print('OnGUI') end
+function M:OnDisable() print('OnDisable') end
+function M:OnDestroy() print('OnDestroy') end"));
 
                 Assert.Equal(0, Host.Program.Main(new[] { "StreamingAssets/rawlua/Lua/main.lua.bytes", "--frames", "3" }));
 
@@ -44,6 +46,8 @@ function M:OnGUI() print('OnGUI') end"));
                 Assert.Equal(1, lines.Count(l => l == "LateUpdate"));
                 Assert.Equal(3, lines.Count(l => l == "FixedUpdate"));
                 Assert.Equal(3, lines.Count(l => l == "OnGUI"));
+                // The player quits after the frames: the scene's objects are destroyed.
+                Assert.Equal(new[] { "OnDisable", "OnDestroy" }, lines.TakeLast(2));
             }
         }
 

@@ -246,6 +246,32 @@ namespace Pangu.Tests
         }
 
         [Fact]
+        public void TheStartShowsTheOfferAndThePressedUpdateButtonRunsTheNewModule()
+        {
+            using (var world = new World())
+            {
+                World.SharedBundles();
+                ResManager.Instance.Unload(true);
+                foreach (var (folder, text) in new[] { ("StreamingAssets/packages/game", "old"), ("remote/game", "new") })
+                {
+                    world.Bundle(folder + "/lua/pkg.ab", "assets/abroot/lua/pkg/boot.lua.bytes", "local M = {}\nM.__index = M\n"
+                        + "function M.new() return setmetatable({}, M) end\nfunction M:Start() print('" + text + " module') end\nreturn M\n");
+                    WritePackage(world, folder, text, (F("lua/pkg.ab", text), null));
+                }
+                Remote(world, "[base]\n");
+                world.Write("boot.lua.bytes", "--@module pkg.boot\n");
+
+                Assert.Equal(0, Host.Program.Main(new[] { "boot.lua.bytes", "--boot", "--press", "UpdateButton", "--frames", "60" }));
+
+                Assert.Contains("ConfirmMessage: 发现新的资源，需要更新后才能继续游戏。", world.logs);
+                Assert.Contains("ProgressText: 100%", world.logs);
+                Assert.Contains("new module", world.logs);
+                Assert.Equal("new", PackageManager.instance.loadStoreManifest("game").hash);
+                ResManager.Instance.Unload(true);
+            }
+        }
+
+        [Fact]
         public void ManifestAndFileDetailTextsRoundTrip()
         {
             var detail = new FileDetail { path = "ui/main.ab", hash = "h", compressType = "lzma", size = 5000000000, originHash = "o", originSize = 7 };
