@@ -172,6 +172,7 @@ return {
             lua.Pop(1);
 
             RegisterEventObject();
+            RegisterValueFields();
         }
 
         int FieldRef(string name)
@@ -677,6 +678,24 @@ end
             RegFunction("__add", EventObject.Add);
             RegFunction("__sub", EventObject.Sub);
             lua.Pop(1);
+        }
+
+        /// <summary>
+        /// A vector, quaternion or colour stays a userdata; Lua reads its fields (x, y, z, w;
+        /// r, g, b, a).
+        /// </summary>
+        void RegisterValueFields()
+        {
+            foreach (Type t in new[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector4),
+                typeof(UnityEngine.Quaternion), typeof(UnityEngine.Color) })
+            {
+                PushClassTable(t);
+                foreach (var field in t.GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance))
+                {
+                    RegVar(field.Name, l => { ToLua.Push(l, field.GetValue(ToLua.ToObject(l, 1))); return 1; }, null);
+                }
+                lua.Pop(1);
+            }
         }
 
         // ---- running code ----

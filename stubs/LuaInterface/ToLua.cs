@@ -1,8 +1,8 @@
 // Stand-in for ToLua's ToLua and TypeChecker classes (namespace LuaInterface): moving values
 // between the Lua stack and C#, and the argument checks the binding files make. C# objects travel
-// as userdata (see LuaState.PushObject), value types such as Vector3 included; a Lua table with
-// x/y/z... fields is read as one too. Failed checks throw LuaException, which the binding's catch
-// hands to LuaDLL.toluaL_exception.
+// as userdata (see LuaState.PushObject), value types such as Vector3 included (Lua reads the fields
+// of a vector, quaternion or colour); a Lua table with x/y/z... fields is read as one too. Failed
+// checks throw LuaException, which the binding's catch hands to LuaDLL.toluaL_exception.
 using System;
 using System.Collections.Generic;
 using KeraLua;
@@ -236,7 +236,7 @@ namespace LuaInterface
         public static string CheckString(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t != LuaTypes.LUA_TSTRING && t != LuaTypes.LUA_TNUMBER)
+            if (t != LuaTypes.LUA_TSTRING && t != LuaTypes.LUA_TNUMBER && !LuaDLL.lua_isnil(L, idx))
             {
                 throw ArgError(L, idx, "string");
             }
@@ -246,7 +246,7 @@ namespace LuaInterface
         public static LuaFunction CheckLuaFunction(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t != LuaTypes.LUA_TFUNCTION)
+            if (t != LuaTypes.LUA_TFUNCTION && !LuaDLL.lua_isnil(L, idx))
             {
                 throw ArgError(L, idx, "function");
             }
@@ -256,7 +256,7 @@ namespace LuaInterface
         public static LuaTable CheckLuaTable(IntPtr L, int idx)
         {
             var t = LuaDLL.lua_type(L, idx);
-            if (t != LuaTypes.LUA_TTABLE)
+            if (t != LuaTypes.LUA_TTABLE && !LuaDLL.lua_isnil(L, idx))
             {
                 throw ArgError(L, idx, "table");
             }
@@ -264,12 +264,12 @@ namespace LuaInterface
         }
 
         /// <summary>
-        /// The value must convert to type (see TypeChecker); unlike there, nil is refused, as it is
-        /// by every Check* (the bindings read an optional value with ToObject / ToString).
+        /// The value must convert to type (see TypeChecker): nil passes as null for a reference
+        /// type, as it does for every Check* of one.
         /// </summary>
         public static object CheckObject(IntPtr L, int idx, Type type)
         {
-            if (LuaDLL.lua_isnil(L, idx) || !TypeChecker.CheckType(L, type, idx))
+            if (!TypeChecker.CheckType(L, type, idx))
             {
                 throw ArgError(L, idx, LuaMisc.GetTypeName(type));
             }

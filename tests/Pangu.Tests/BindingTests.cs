@@ -95,6 +95,22 @@ function M.plainCall(callId, data) print('plain call', callId, data) end")));
         }
 
         [Fact]
+        public void LuaEndsItsOpWithDoneNil()
+        {
+            using (var world = new World())
+            {
+                world.Behaviour("Main", world.Module("nilop", Class("nilop", @"
+function M:Awake()
+    local op = U.AsyncOpDefault.New()
+    U.AsyncOpCallback.instance:onDone(op, function(o) print('done', o.isDone, o.error) end)
+    op:done(nil)
+end")));
+                world.Frames(1);
+                Assert.Equal(new[] { "done\ttrue\tnil" }, Lines(world));
+            }
+        }
+
+        [Fact]
         public void BadCallsRaiseLuaErrorsThatPcallCatchesAndTheVMGoesOn()
         {
             using (var world = new World())
@@ -107,7 +123,7 @@ function M:Awake()
     print(pcall(c.sendLuaMessage, c, 5))
     print(pcall(U.AsyncOpDefault.New, 1))
     print(pcall(op.done, op, 'y'))
-    print(pcall(op.setError, op, nil))
+    print(pcall(op.setProgress, op, nil))
     print(select(2, pcall(c.sendLuaMessage, c, 'Boom')):match('boom'))
 end")));
                 world.Frames(1);
@@ -117,7 +133,7 @@ end")));
                     "false\tinvalid arguments to method: Pangu.Lua.LuaBehaviour.sendLuaMessage",
                     "false\tinvalid arguments to ctor method: Pangu.Util.AsyncOpDefault.New",
                     "false\tAsyncOp already done!",
-                    "false\tbad argument #2 (string expected, got nil)",
+                    "false\tbad argument #2 (number expected, got nil)",
                     "boom", "Ping\tafter" }, Lines(world));
                 Assert.Equal(0, LuaDLL.lua_gettop(LuaVM.getVM().GetMainState().L));
             }

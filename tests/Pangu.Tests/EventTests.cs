@@ -93,6 +93,20 @@ namespace Pangu.Tests
         }
 
         [Fact]
+        public void DragHandlerReadsTheGesturesDeltaMove()
+        {
+            using (var world = new World())
+            {
+                var b = world.Behaviour("drag", world.Module("drag", "local M = { name = 'drag' }\nM.__index = M\n"
+                    + "function M.new() return setmetatable({ class = M }, M) end\n"
+                    + "function M:OnDrag(g) self.x, self.y = g.DeltaMove.x, g.DeltaMove.y end\nreturn M\n"));
+                b.gameObject.AddComponent<LuaBehaviourMessagerGesture>();
+                b.gameObject.SendMessage("OnDrag", new DragGesture { DeltaMove = new Vector2(1.5f, -2f) });
+                Assert.Equal(new object[] { 1.5, -2.0 }, new[] { b.luaObject["x"], b.luaObject["y"] });
+            }
+        }
+
+        [Fact]
         public void SendTypeReachesThisObjectChildrenOrParents()
         {
             using (var world = new World())
