@@ -188,6 +188,22 @@ function M:TriggerTest() print('TriggerTest') end"));
         }
 
         [Fact]
+        public void ATableSetOnAWokenComponentGetsAwakeOnEnableAndStartOnce()
+        {
+            using (var world = new World())
+            {
+                var b = world.Behaviour("Main", null);
+                world.Frames(1);
+                world.Module("late", Class("late", @"
+function M:Awake() print('Awake') end
+function M:OnEnable() print('OnEnable') end
+function M:Start() print('Start') end"));
+                b.luaObject = (LuaTable)LuaVM.getVM().GetMainState().DoString("return require('late').new()")[0];
+                Assert.Equal(new[] { "Awake", "OnEnable", "Start" }, world.logs.Where(l => !l.StartsWith("using")));
+            }
+        }
+
+        [Fact]
         public void FreeVMDestroysTheClientAndTheNextGetBuildsANewState()
         {
             using (var world = new World())

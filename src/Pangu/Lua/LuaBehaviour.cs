@@ -238,13 +238,13 @@ namespace Pangu.Lua {
                     if (CBAwake != null)
                         CBAwake.Call();
 
-                    // When the component is enabled and has already woken, OnEnable can fire here
-                    // and again under _enabled just below.
+                    // When the component is enabled and has already woken, OnEnable fires here
+                    // and is not repeated under _enabled just below.
                     if (enabled && CBOnEnable != null)
                         CBOnEnable.Call();
                 }
 
-                if (_enabled && CBOnEnable != null)
+                if (_enabled && !(awaked && enabled) && CBOnEnable != null)
                     CBOnEnable.Call();
 
                 if (started && CBStart != null)
