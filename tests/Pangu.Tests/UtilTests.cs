@@ -207,10 +207,9 @@ namespace Pangu.Tests
             Assert.Equal(16, ListUtil.newIntList(0).Capacity);
             Assert.Equal(16, ListUtil.newObjectList(-2).Capacity);
 
-            // max and min start from 0, so 0 takes part.
             var neg = new[] { -3f, -1f };
             var pos = new List<float> { 2f, 5f };
-            Assert.Equal(new[] { 0f, -3f }, new[] { ArrayUtil.maxInFloatArray(neg), ArrayUtil.minInFloatArray(neg) });
+            Assert.Equal(new[] { -1f, -3f }, new[] { ArrayUtil.maxInFloatArray(neg), ArrayUtil.minInFloatArray(neg) });
             Assert.Equal(new[] { 5f, 0f }, new[] { ListUtil.maxInFloatList(pos), ListUtil.minInFloatList(pos) });
             ArrayUtil.scaleFloatArray(neg, 2f);
             ListUtil.scaleFloatList(pos, -0.5f);

@@ -61,7 +61,7 @@ namespace Pangu.Util
 
 		public static float maxInFloatArray(float[] array)
 		{
-			float max = 0;
+			float max = array.Length > 0 ? array[0] : 0;
 			int num = array.Length;
 
 			for(int i = 0; i < num; i++)
@@ -75,7 +75,7 @@ namespace Pangu.Util
 
 		public static float minInFloatArray(float[] array)
 		{
-			float min = 0;
+			float min = array.Length > 0 ? array[0] : 0;
 			int num = array.Length;
 			
 			for(int i = 0; i < num; i++)
