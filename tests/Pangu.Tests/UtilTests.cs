@@ -210,7 +210,7 @@ namespace Pangu.Tests
             var neg = new[] { -3f, -1f };
             var pos = new List<float> { 2f, 5f };
             Assert.Equal(new[] { -1f, -3f }, new[] { ArrayUtil.maxInFloatArray(neg), ArrayUtil.minInFloatArray(neg) });
-            Assert.Equal(new[] { 5f, 0f }, new[] { ListUtil.maxInFloatList(pos), ListUtil.minInFloatList(pos) });
+            Assert.Equal(new[] { 5f, 2f }, new[] { ListUtil.maxInFloatList(pos), ListUtil.minInFloatList(pos) });
             ArrayUtil.scaleFloatArray(neg, 2f);
             ListUtil.scaleFloatList(pos, -0.5f);
             Assert.Equal(new[] { -6f, -2f }, neg);

@@ -74,7 +74,7 @@ namespace Pangu.Util
 
         public static float maxInFloatList(List<float> list)
         {
-            float ret = 0;
+            float ret = list.Count > 0 ? list[0] : 0;
             foreach (float value in list)
             {
                 ret = Math.Max(ret, value);
@@ -84,7 +84,7 @@ namespace Pangu.Util
 
         public static float minInFloatList(List<float> list)
         {
-            float ret = 0;
+            float ret = list.Count > 0 ? list[0] : 0;
             foreach (float value in list)
             {
                 ret = Math.Min(ret, value);
