@@ -122,12 +122,13 @@ namespace Pangu.Tests
         [Fact]
         public void SectionPropertiesParseFindAndWriteBack()
         {
-            var p = new SectionProperties("top = 1\nx\n\n[net]\n  host = a.b  \nport=80\n[ui]\nlang=en\n[net]\nretry=3\n");
+            var p = new SectionProperties("top = 1\nx\n\n[net]\n  host = a.b  \nport=80\n[ui]\nlang=en\nurl=http://h/p?a=1&b=2\n[net]\nretry=3\n");
             Assert.Equal(new[] { "", "net", "ui" }, p.sections.Select(s => s.name));
             Assert.Equal("1", p.findProperty("", "top"));
             Assert.Equal("a.b", p.findProperty("net", "host"));
             Assert.Equal("3", p.findProperty("net", "retry"));
             Assert.Equal(3, p.findSection("net").properties.Count);
+            Assert.Equal("http://h/p?a=1&b=2", p.findProperty("ui", "url"));
             Assert.Null(p.findProperty("net", "lang"));
             Assert.Null(p.findProperty("none", "host"));
 

@@ -105,7 +105,7 @@ namespace Pangu.Util
                 {
                     // A line with no '=' throws IndexOutOfRangeException. A key repeated within
                     // one section throws from Dictionary.Add.
-                    string[] kv = line.Split('=');
+                    string[] kv = line.Split(new char[] { '=' }, 2);
                     string key = kv[0].Trim();
                     string value = kv[1].Trim();
                     currentSection.properties.Add(key, value);

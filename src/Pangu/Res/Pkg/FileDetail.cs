@@ -4,7 +4,7 @@ namespace Pangu.Res.Pkg
     /// One file of a package: its path in the package folder, the hash, compression type and size
     /// of the data as stored, and the hash and size of the original data. In a manifest the path is
     /// the key and the detail text "hash,compressType,size,originHash,originSize" the value, so
-    /// none of them may hold a comma, nor an '=' (SectionProperties splits lines on it).
+    /// none of them may hold a comma, nor the path an '=' (SectionProperties splits a line at its first).
     /// </summary>
     public class FileDetail
     {
