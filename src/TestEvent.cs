@@ -8,9 +8,9 @@ public class TestEvent : MonoBehaviour
 	public EventTrigger.TriggerEvent evt = new EventTrigger.TriggerEvent();
 
 	// Use this for initialization
-	public TestEvent()
+	void Start()
 	{
-		// Runs at construction, passing event data tied to whichever EventSystem is current then.
+		// Runs at start, passing event data tied to whichever EventSystem is current then.
 		evt.Invoke(new BaseEventData(EventSystem.current));
 	}
 }

@@ -204,7 +204,11 @@ namespace Pangu.Tests
         {
             using (var world = new World())
             {
-                Assert.NotNull(new GameObject("test").AddComponent<TestEvent>().evt);
+                var test = new GameObject("test").AddComponent<TestEvent>();
+                BaseEventData got = null;
+                test.evt.AddListener(e => got = e);
+                world.Frames(1);
+                Assert.NotNull(got);
             }
         }
     }
