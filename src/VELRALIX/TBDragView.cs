@@ -101,9 +101,9 @@ namespace VELRALIX {
                 // ≈ 1.67 degrees.
                 newAngle -= (actualVelocity.y / Screen.height) * 180 * sensitivity;
                 if (minPitchAngle < maxPitchAngle)
-                    newAngle = Mathf.Clamp(newAngle, minPitchAngle, maxPitchAngle);
+                    newAngle = Mathf.Clamp(newAngle, 90f - maxPitchAngle, 90f - minPitchAngle);
                 else
-                    newAngle = Mathf.Clamp(newAngle, maxPitchAngle, minPitchAngle);
+                    newAngle = Mathf.Clamp(newAngle, 90f - minPitchAngle, 90f - maxPitchAngle);
 
                 // Use the clamped value now to calculate changes on our side.
                 float changeInAngle = newAngle - Vector3.Angle(transform.forward, Vector3.up);

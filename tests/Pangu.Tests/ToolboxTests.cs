@@ -39,9 +39,9 @@ namespace Pangu.Tests
         {
             using (var world = new World())
             {
-                var a = View(60, 120);
-                var b = View(120, 60);
-                var r = View(60, 120, reverse: true);
+                var a = View(-30, 30);
+                var b = View(30, -30);
+                var r = View(-30, 30, reverse: true);
                 // 1920x1080 screen; at dt 0.025 velocity moves half-way (20 x 0.025) to the input.
                 Mouse(192, 108);
                 world.Frames(2, 0.025f);
@@ -65,7 +65,7 @@ namespace Pangu.Tests
         {
             using (var world = new World())
             {
-                var view = View(10, 170, sensitivity: 20);
+                var view = View(-85, 85, sensitivity: 20);
                 Mouse(30, 0);
                 world.Frames(1, 0.025f);
                 Facing(view, 0, 0);
