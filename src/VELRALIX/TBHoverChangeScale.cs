@@ -6,6 +6,7 @@ namespace VELRALIX {
     public class TBHoverChangeScale : MonoBehaviour {
         private Vector3 originalScale;
         private Tweener tweener;
+        private bool isHovering;
 
         public float hoverScaleFactor = 1.5f;
 
@@ -16,6 +17,11 @@ namespace VELRALIX {
         }
 
         void OnMouseOver() {
+            if (isHovering) {
+                return;
+            }
+            isHovering = true;
+
             // Kill(false) stops the running tween without jumping to its end value, so the next
             // tween starts from the current scale.
             if (tweener != null) {
@@ -30,6 +36,7 @@ namespace VELRALIX {
         }
 
         void OnMouseExit() {
+            isHovering = false;
             if (tweener != null) {
                 tweener.Kill(false);
                 tweener = null;

@@ -112,10 +112,11 @@ namespace Pangu.Tests
                 go.SendMessage("OnMouseExit");
                 world.Frames(1, 0.25f);
                 Assert.Equal(new Vector3(2.1875f, 2.1875f, 2.1875f), go.transform.localScale);
+                // Over again on the next frame: the running tween goes on to its end.
                 go.SendMessage("OnMouseOver");
-                world.Frames(2, 0.25f);
+                world.Frames(1, 0.25f);
                 go.SendMessage("OnMouseOver");
-                world.Frames(2, 0.25f);
+                world.Frames(1, 0.25f);
                 Assert.Equal(new Vector3(3, 3, 3), go.transform.localScale);
             }
         }
