@@ -151,8 +151,8 @@ namespace Pangu.Tests
                 target.AddComponent<TBLookAtTap>();
                 target.SendMessage("OnMouseDown");
                 Facing(cam.transform, 0, 270);
-                // 50 back along its forward (-1, 0, 0)
-                Assert.True(Vector3.Distance(cam.transform.position, new Vector3(51, 2, 3)) < 1e-4f);
+                // on the target, then 50 back along its forward (-1, 0, 0)
+                Assert.True(Vector3.Distance(cam.transform.position, new Vector3(50, 0, 0)) < 1e-4f);
             }
         }
     }
