@@ -13,7 +13,7 @@ namespace Pangu.Tests
     /// The plug-in bindings (gesture library, Spine, DOTween, UiEffect) as Lua reaches them through
     /// the program's VM: an enum, a class made with New and a property it set, a static member.
     /// </summary>
-    public class PluginBindingTestsA
+    public class GestureAnimationAndUiPluginBindingTests
     {
         static object[] Run(string lua)
         {

@@ -9,7 +9,7 @@ namespace Pangu.Tests
     /// The plug-in bindings as Lua reaches them through the program's VM: each family's enums, a
     /// class made with New keeping what was set, and a static member.
     /// </summary>
-    public class PluginBindingTestsB
+    public class NativeTextAndEffectPluginBindingTests
     {
         static object[] Run(string chunk)
         {
