@@ -496,11 +496,11 @@ public static partial class DelegateFactory
     {
         if (func == null)
         {
-            if (el == null)
+            if (cachedGetStatusCallback == null)
             {
-                el = kr;
+                cachedGetStatusCallback = emptyGetStatusCallback;
             }
-            return el;
+            return cachedGetStatusCallback;
         }
         else if (!flag)
         {

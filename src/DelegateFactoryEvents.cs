@@ -13,8 +13,8 @@ public static partial class DelegateFactory
     public static Dictionary<Type, DelegateValue> dict = new Dictionary<Type, DelegateValue>();
 
     // The do-nothing GetStatusCallback handed out for a missing Lua function, made once.
-    static Candlelight.StatusPropertyAttribute.GetStatusCallback el;
-    static readonly Candlelight.StatusPropertyAttribute.GetStatusCallback kr = delegate (object value) { return default(Candlelight.ValidationStatus); };
+    static Candlelight.StatusPropertyAttribute.GetStatusCallback cachedGetStatusCallback;
+    static readonly Candlelight.StatusPropertyAttribute.GetStatusCallback emptyGetStatusCallback = delegate (object value) { return default(Candlelight.ValidationStatus); };
 
     public static void Init()
     {
