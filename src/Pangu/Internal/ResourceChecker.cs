@@ -147,7 +147,6 @@ namespace Pangu.Internal
 			progressGO.SetActive(true);
 
 			float progress = 0;
-			float progressLast = 0;
 
 			float progressTmp = 0;
 

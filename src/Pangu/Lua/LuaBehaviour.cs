@@ -264,7 +264,7 @@ namespace Pangu.Lua {
             if (luaObject == null) {
                 return null;
             }
-            LuaFunction func = (LuaFunction)luaObject.GetLuaFunction(name);
+            LuaFunction func = luaObject.GetLuaFunction(name);
             if (func == null)
                 return null;
             return new LuaCallbackFunc(luaObject, func);

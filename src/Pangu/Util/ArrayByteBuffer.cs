@@ -37,10 +37,10 @@ namespace Pangu.Util
 
 		public byte[] toBytes()
 		{
-			int size = (int)writeIndex - (int)readIndex;
+			int size = writeIndex - readIndex;
 			byte[] data = new byte[size];
 			
-			Array.Copy(buffer, (int)readIndex, data, 0, size);
+			Array.Copy(buffer, readIndex, data, 0, size);
 			
 			return data;
 		}
