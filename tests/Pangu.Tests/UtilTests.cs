@@ -60,6 +60,8 @@ namespace Pangu.Tests
             b.writeDouble(20, 0.125);
             Assert.Equal(0, b.writeIndex);
             Assert.Equal(new byte[] { 0, 9, 0xFF, 0xFD, 0x0A, 0x0B, 0x0C, 0x0D }, b.getBuffer().Take(8));
+            Assert.Equal("EOF", Assert.Throws<Exception>(() => b.readByte(1)).Message);
+            b.writeIndex = 28;
             Assert.Equal(9, b.readByte(1));
             Assert.Equal(-3, b.readShort(2));
             Assert.Equal(0x0A0B0C0D, b.readInt(4));
@@ -89,7 +91,7 @@ namespace Pangu.Tests
 
             b.reset();
             Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { b.readIndex, b.writeIndex, b.markedReadIndex, b.markedWriteIndex });
-            Assert.Equal(3, b.readInt(4));
+            Assert.Equal("EOF", Assert.Throws<Exception>(() => b.readInt(4)).Message);
             b.writeInt(7);
             b.markWrite();
             b.clear();
@@ -98,17 +100,18 @@ namespace Pangu.Tests
         }
 
         /// <summary>
-        /// ArrayByteBuffer's getByte0 never returns a negative value, so its readers raise no "EOF":
-        /// unwritten room reads as zeros and a read past the array's end throws.
+        /// A read at or past writeIndex raises "EOF", whether the room is unwritten or past the array's end.
         /// </summary>
         [Fact]
         public void RangeErrors()
         {
             var b = new ArrayByteBuffer(4);
-            Assert.Equal(0, b.readShort(2));
-            Assert.Throws<IndexOutOfRangeException>(() => b.readInt(2));
-            Assert.Throws<IndexOutOfRangeException>(() => b.readBytes(5));
-            Assert.Equal(5, b.readIndex);
+            Assert.Equal("EOF", Assert.Throws<Exception>(() => b.readShort(2)).Message);
+            b.writeShort(0x0102);
+            Assert.Equal(0x0102, b.readShort());
+            Assert.Equal("EOF", Assert.Throws<Exception>(() => b.readInt()).Message);
+            Assert.Equal("EOF", Assert.Throws<Exception>(() => b.readBytes(5)).Message);
+            Assert.Equal(3, b.readIndex);
             Assert.Equal("IndexOutOfBounds", Assert.Throws<Exception>(() => b.readFully(0, new byte[1], 0, -1)).Message);
             Assert.Throws<ArgumentNullException>(() => b.writeFully(0, null, 0, 0));
             Assert.Throws<IndexOutOfRangeException>(() => b.writeFully(0, new byte[2], 1, int.MaxValue));

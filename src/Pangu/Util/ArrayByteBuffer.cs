@@ -52,6 +52,10 @@ namespace Pangu.Util
 		
 		protected override int getByte0(int idx)
 		{
+			if(idx >= writeIndex)
+			{
+				return -1;
+			}
 			return buffer[idx];
 		}
 		
